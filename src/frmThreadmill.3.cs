@@ -517,8 +517,12 @@ namespace JalreTia
             {
                 AMSQLite.TheToolCall = tbToolPosition.Text;
                 // SetPasses fills the pass boxes, and its return value becomes the pass count
-                // shown.
-                cbxPasses.Text = AMSQLite.SetPasses(tbPass1, tbPass2, tbPass3, tbPass4, tbPass5, tbSpringPass).ToString();
+                // shown. It resets the pass fields, so the H route, which shows the saved ones
+                // below, skips it.
+                if (!AMSQLite.Route.Equals("H"))
+                {
+                    cbxPasses.Text = AMSQLite.SetPasses(tbPass1, tbPass2, tbPass3, tbPass4, tbPass5, tbSpringPass).ToString();
+                }
                 // Inch programs show SFM and inch chip load at list index 0. mm programs show SMM
                 // and mm chip load at index 1.
                 if (AMSQLite.TheProgramUnits.Equals("Inch"))
@@ -535,8 +539,7 @@ namespace JalreTia
                     tbChipload.Text = AMSQLite.TheFeedPerToothMM.ToString();
                     cbxChipload.SelectedIndex = 1;
                 }
-                // This runs after SetPasses, so on the H route the saved pass count and
-                // percentages replace the values SetPasses just filled in.
+                // On the H route the saved pass count and percentages fill the boxes.
                 if (AMSQLite.Route.Equals("H"))
                 {
                     cbxPasses.Text = AMSQLite.TheNumPasses.ToString();

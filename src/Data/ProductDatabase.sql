@@ -149,9 +149,9 @@ INSERT INTO TMAttrib (itemnum, TypeofProduct, ThreadStandard, Pitch, tradename, 
     ('TM-0340-19BSPP', 'Solid Carbide Threadmill', 'BSPP', 19, 'ThreadMax', 'No', '4', 'G 1/4', 'TM_SOLID', 'TiAlN', 'Solid', 'Internal / External', 'Solid Carbide',
         0.340, NULL, 0.375, NULL, 2.5, NULL, 0.6, NULL, 0.25, NULL),
     ('T3-0170-20UN', 'Solid Carbide Threadmill', 'UN', 20, 'AccuThread™ T3', 'No', '3', '1/4"', 'T3_SOLID', 'AlCrN', 'Solid', 'Internal / External', 'Solid Carbide',
-        0.170, NULL, 0.25, NULL, 2.5, NULL, 0.15, NULL, 0.25, NULL),
+        0.170, NULL, 0.25, NULL, 2.5, NULL, 0.75, NULL, 0.25, NULL),
     ('T3-055-M1.25-C', 'Solid Carbide Threadmill', 'ISO Metric', 1.25, 'AccuThread™ T3', 'Yes', '3', 'M8', 'T3_SOLID', 'AlCrN', 'Solid', 'Internal / External', 'Solid Carbide',
-        NULL, 5.5, NULL, 6, NULL, 57, NULL, 3.75, NULL, 8);
+        NULL, 5.5, NULL, 6, NULL, 57, NULL, 16, NULL, 8);
 
 -- Holders: the Insertprefix begins the item number of each insert the holder takes.
 INSERT INTO TMAttrib (itemnum, TypeofProduct, tradename, CoolantThrough, NumberofFlutes, ImageName, Coating,
@@ -247,8 +247,9 @@ INSERT INTO feed
 CREATE TABLE CutDiaMajDiaRatio (Ratio INTEGER NOT NULL);
 INSERT INTO CutDiaMajDiaRatio VALUES (70);
 
--- Program types: full form thread mills cut the whole length in one helix; the T3 cuts a few
--- threads at a time and steps along the length in sub-passes; inserts run climb only.
+-- Program types: full form thread mills cut the whole length in one helix; the T3 has three
+-- teeth and climbs the length in one turn of the helix a sub-pass; inserts run climb only.
+-- The length of cut of a T3 is its reach.
 CREATE TABLE CNC_Prog_Type (CNCProgTypeID INTEGER PRIMARY KEY, SubPassCalc TEXT, ConventionalAllowed TEXT NOT NULL, DefaultPassType TEXT NOT NULL);
 INSERT INTO CNC_Prog_Type VALUES
     (1, NULL, 'Yes', 'MULTI PASS'),
@@ -287,8 +288,8 @@ INSERT INTO CalcAndVar VALUES
     ('EXT_IN', '[X_EXT_CLEAR]-[R_EXT]', 'Calc', 4, '', 'Both'),
     ('EXT_TIN', '[X_EXT_CLEAR]-[R_TEXT]', 'Calc', 4, '', 'Both'),
     ('Z_UPPER', '[LENGTH_OF_CUT]-[PITCH]', 'Calc', 4, '', 'Both'),
-    ('SUB_STEP', '[C_LENGTH_OF_CUT]-[PITCH]', 'Calc', 4, '', 'Both'),
-    ('SUB_PASS_COUNT', '[LENGTH_OF_CUT]/[C_LENGTH_OF_CUT]+0.4999', 'Calc', 0, '', 'Both');
+    ('SUB_TOP', '[PITCH]*2', 'Calc', 4, '', 'Both'),
+    ('SUB_PASS_COUNT', '[LENGTH_OF_CUT]/[PITCH]-2+0.4999', 'Calc', 0, '', 'Both');
 
 CREATE TABLE CNC_Types (id INTEGER PRIMARY KEY, "Desc" TEXT NOT NULL);
 INSERT INTO CNC_Types VALUES (1, 'Fanuc'), (2, 'Okuma OSP');
@@ -311,9 +312,9 @@ INSERT INTO CNC_Prog (CNC_ID, CNCProgTypeID, LeftRight, InternalExternal, Conven
     ORDER BY c.id, t.CNCProgTypeID, lr.v, ie.v, cc.v, st.v;
 
 -- Program lines, written once with tokens that each program fills in below:
--- {ARC} G02 or G03; {R} the tool centre radius; {F} the feed; {XS} where the tool waits at the
--- side; {RAD} the radial move in and out; {ZS}, {ZE} the start and end depth of a full form
--- helix; {SS} the start depth and {PS} the sign of the Z steps of a sub-pass program.
+-- {ARC} G02 or G03; {R} the tool centre radius; {F} the feed; {XS} where the tool waits;
+-- {RAD} the radial move in and out; {ZS} and {ZE} the start and end depth of the helix; {PS}
+-- the sign of the one pitch Z move of a sub-pass turn, repeated once a sub-pass.
 -- Kind is FULL or SUB (NULL both), CNC the controller (NULL both).
 CREATE TEMP TABLE ProgLine (Kind TEXT, CNC INTEGER, LineNo INTEGER, LineCode TEXT, LineType TEXT,
     CycleTimeCalc TEXT, InLastPass TEXT, InSubPass TEXT);
@@ -329,17 +330,13 @@ INSERT INTO ProgLine VALUES
     (NULL, 1, 70, 'N[LINE_NUM] G43 H[TOOL_CALL] Z0. M08', 'START', '2', 'True', 'False'),
     (NULL, 2, 70, 'N[LINE_NUM] G56 H[TOOL_CALL] Z0. M08', 'START', '2', 'True', 'False'),
     (NULL, NULL, 100, 'N[LINE_NUM] ([PASS_PERCENT_TEXT])', 'PASS', '', 'True', 'False'),
-    ('FULL', NULL, 110, 'N[LINE_NUM] G01 Z-{ZS} F{F}', 'PASS', '{ZS}/{F}*60', 'True', 'False'),
-    ('FULL', NULL, 120, 'N[LINE_NUM] G01 X{R} Y0.', 'PASS', '{RAD}/{F}*60', 'True', 'False'),
+    (NULL, NULL, 110, 'N[LINE_NUM] G01 Z-{ZS} F{F}', 'PASS', '{ZS}/{F}*60', 'True', 'False'),
+    (NULL, NULL, 120, 'N[LINE_NUM] G01 X{R} Y0.', 'PASS', '{RAD}/{F}*60', 'True', 'False'),
     ('FULL', NULL, 130, 'N[LINE_NUM] {ARC} X{R} Y0. I-{R} J0. Z-{ZE}', 'PASS', '6.2832*{R}/{F}*60', 'True', 'False'),
+    ('SUB', NULL, 130, 'N[LINE_NUM] G91 {ARC} X0. Y0. I-{R} J0. Z{PS}[PITCH]', 'PASS', '6.2832*{R}/{F}*60', 'True', 'True'),
     ('FULL', NULL, 140, 'N[LINE_NUM] G01 X{XS} Y0.', 'PASS', '{RAD}/{F}*60', 'True', 'False'),
-    ('FULL', NULL, 150, 'N[LINE_NUM] G00 Z0.', 'PASS', '', 'False', 'False'),
-    ('SUB', NULL, 110, 'N[LINE_NUM] G01 Z-{SS} F{F}', 'PASS', '{SS}/{F}*60', 'True', 'False'),
-    ('SUB', NULL, 120, 'N[LINE_NUM] G91 G01 X{IN}', 'PASS', '{RAD}/{F}*60', 'True', 'True'),
-    ('SUB', NULL, 130, 'N[LINE_NUM] {ARC} X0. Y0. I-{R} J0. Z{PS}[PITCH]', 'PASS', '6.2832*{R}/{F}*60', 'True', 'True'),
-    ('SUB', NULL, 140, 'N[LINE_NUM] G01 X{OUT}', 'PASS', '{RAD}/{F}*60', 'True', 'True'),
-    ('SUB', NULL, 150, 'N[LINE_NUM] G00 Z{PS}[SUB_STEP]', 'PASS', '', 'True', 'True'),
-    ('SUB', NULL, 160, 'N[LINE_NUM] G90 G00 Z0.', 'PASS', '', 'False', 'False'),
+    ('SUB', NULL, 140, 'N[LINE_NUM] G90 G01 X{XS} Y0.', 'PASS', '{RAD}/{F}*60', 'True', 'False'),
+    (NULL, NULL, 150, 'N[LINE_NUM] G00 Z0.', 'PASS', '', 'False', 'False'),
     (NULL, NULL, 200, 'N[LINE_NUM] G90 G00 Z0. M09', 'FINISH', '1', 'True', 'False'),
     (NULL, 1, 210, 'N[LINE_NUM] G91 G28 Z0. M05', 'FINISH', '3', 'True', 'False'),
     (NULL, 2, 210, 'N[LINE_NUM] G30 P1 M05', 'FINISH', '3', 'True', 'False'),
@@ -350,18 +347,20 @@ INSERT INTO ProgLine VALUES
 
 -- The arc: G03 for internal climb and external conventional, else G02. The tool climbs the
 -- thread (starts at the bottom) when a right hand thread is cut with G03 or a left hand one
--- with G02.
+-- with G02. A sub-pass program going down starts two pitches deep, where its top tooth cuts
+-- the first thread.
 CREATE TEMP TABLE ProgToken AS
     SELECT p.ID, p.CNC_ID,
         CASE WHEN t.SubPassCalc IS NULL THEN 'FULL' ELSE 'SUB' END AS Kind,
         CASE WHEN (p.InternalExternal = 'Internal') = (p.ConventionalClimb = 'Climb') THEN 'G03' ELSE 'G02' END AS Arc,
-        p.InternalExternal = 'Internal' AS IsInternal,
         CASE p.InternalExternal || p.StraightTapered
             WHEN 'InternalStraight' THEN '[R_INT]' WHEN 'InternalTapered' THEN '[R_TINT]'
             WHEN 'ExternalStraight' THEN '[R_EXT]' ELSE '[R_TEXT]' END AS R,
+        CASE p.InternalExternal || p.StraightTapered
+            WHEN 'InternalStraight' THEN '[R_INT]' WHEN 'InternalTapered' THEN '[R_TINT]'
+            WHEN 'ExternalStraight' THEN '[EXT_IN]' ELSE '[EXT_TIN]' END AS Rad,
         CASE p.InternalExternal WHEN 'Internal' THEN '[FEED_INT]' ELSE '[FEED_EXT]' END AS F,
         CASE p.InternalExternal WHEN 'Internal' THEN '0.' ELSE '[X_EXT_CLEAR]' END AS XS,
-        CASE p.StraightTapered WHEN 'Straight' THEN '[EXT_IN]' ELSE '[EXT_TIN]' END AS ExtIn,
         p.LeftRight
     FROM CNC_Prog p JOIN CNC_Prog_Type t ON t.CNCProgTypeID = p.CNCProgTypeID;
 ALTER TABLE ProgToken ADD COLUMN Up INTEGER;
@@ -371,23 +370,15 @@ CREATE TABLE CNC_Prog_Lines (CNC_Prog_ID INTEGER NOT NULL, LineNo INTEGER NOT NU
     LineType TEXT NOT NULL, CycleTimeCalc TEXT NOT NULL, InLastPass TEXT NOT NULL, InSubPass TEXT NOT NULL);
 INSERT INTO CNC_Prog_Lines
     SELECT ID, LineNo,
-        replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(LineCode,
-            '{IN}', CASE WHEN IsInternal THEN R ELSE '-' || ExtIn END),
-            '{OUT}', CASE WHEN IsInternal THEN '-' || R ELSE ExtIn END),
-            '{RAD}', CASE WHEN IsInternal THEN R ELSE ExtIn END),
-            '{R}', R), '{F}', F), '{XS}', XS), '{ARC}', Arc),
-            '{ZS}', CASE WHEN Up THEN '[LENGTH_OF_CUT]' ELSE '[Z_UPPER]' END),
-            '{ZE}', CASE WHEN Up THEN '[Z_UPPER]' ELSE '[LENGTH_OF_CUT]' END),
-            '{SS}', CASE WHEN Up THEN '[LENGTH_OF_CUT]' ELSE '[C_LENGTH_OF_CUT]' END),
+        replace(replace(replace(replace(replace(replace(replace(replace(LineCode,
+            '{R}', R), '{F}', F), '{XS}', XS), '{ARC}', Arc), '{ZS}', ZS), '{ZE}', ZE),
+            '{PS}', CASE WHEN Up THEN '' ELSE '-' END), '{RAD}', Rad),
         LineType,
-        replace(replace(replace(replace(replace(CycleTimeCalc,
-            '{RAD}', CASE WHEN IsInternal THEN R ELSE ExtIn END),
-            '{R}', R), '{F}', F),
-            '{ZS}', CASE WHEN Up THEN '[LENGTH_OF_CUT]' ELSE '[Z_UPPER]' END),
-            '{SS}', CASE WHEN Up THEN '[LENGTH_OF_CUT]' ELSE '[C_LENGTH_OF_CUT]' END),
+        replace(replace(replace(replace(CycleTimeCalc, '{R}', R), '{F}', F), '{ZS}', ZS), '{RAD}', Rad),
         InLastPass, InSubPass
-    FROM (SELECT k.ID, k.IsInternal, k.R, k.F, k.XS, k.Arc, k.ExtIn, k.Up, l.LineNo, l.LineType, l.InLastPass, l.InSubPass,
-            l.CycleTimeCalc, replace(l.LineCode, '{PS}', CASE WHEN k.Up THEN '' ELSE '-' END) AS LineCode
+    FROM (SELECT k.*, l.LineNo, l.LineCode, l.LineType, l.CycleTimeCalc, l.InLastPass, l.InSubPass,
+            CASE WHEN k.Up THEN '[LENGTH_OF_CUT]' WHEN k.Kind = 'SUB' THEN '[SUB_TOP]' ELSE '[Z_UPPER]' END AS ZS,
+            CASE WHEN k.Up THEN '[Z_UPPER]' ELSE '[LENGTH_OF_CUT]' END AS ZE
         FROM ProgToken k JOIN ProgLine l
             ON (l.Kind IS NULL OR l.Kind = k.Kind) AND (l.CNC IS NULL OR l.CNC = k.CNC_ID))
     ORDER BY ID, LineNo;
