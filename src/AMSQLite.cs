@@ -1301,6 +1301,8 @@ namespace JalreTia
                         TheThreadFormUOM = reader.GetString(0);
                         TheThreadFormHeightFactor = reader.GetDouble(1);
                         TheThreadFormStraightOrTapered = reader.GetString(2);
+                        // The length of cut list offers "Inch" and "mm" and starts in the form's unit.
+                        TheProductUOM = TheThreadFormUOM.Equals("MM") ? "mm" : "Inch";
                     }
                 }
             }

@@ -1,12 +1,13 @@
 using System;
 using System.Globalization;
 using System.Reflection;
-using System.Threading;
+using System.Windows.Forms;
 
 namespace JalreTia.Tests
 {
     /// <summary>
-    /// Reaches the forms' private controls and handlers, as the user's clicks do.
+    /// Drives the forms as the user's clicks do: their private controls and handlers, and the
+    /// message boxes they show.
     /// </summary>
     internal static class Wizard
     {
@@ -26,18 +27,117 @@ namespace JalreTia.Tests
         }
 
         /// <summary>
-        /// Opens the databases once and sets the culture the wizard itself sets.
+        /// Runs TheAction, answers each message box it shows with TheAnswer and returns the text of
+        /// the last one, or null when none was shown.
+        /// </summary>
+        public static string Answer(Action TheAction, DialogResult TheAnswer = DialogResult.OK)
+        {
+            string TheText = null;
+            using (Timer TheTimer = new Timer())
+            {
+                TheTimer.Interval = 50;
+                TheTimer.Tick += (sender, e) =>
+                {
+                    foreach (Form TheBox in Application.OpenForms)
+                    {
+                        if (TheBox.GetType().Name.Equals("MessageBoxForm"))
+                        {
+                            TheText = (string)TheBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(TheBox);
+                            TheBox.DialogResult = TheAnswer;
+                            break;
+                        }
+                    }
+                };
+                TheTimer.Start();
+                TheAction();
+                TheTimer.Stop();
+            }
+            return TheText;
+        }
+
+        /// <summary>
+        /// Opens the databases once and sets the culture that the wizard sets for itself.
         /// </summary>
         public static void Start()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             if (AMSQLite.AMSQLiteCon == null)
             {
                 AMSQLite.AMSQLiteConnect();
-                AMSQLite.UserLanguage = AMSQLite.GetUserLanguage();
-                AMSQLite.GetVersion();
-                AMSQLite.SetCutDiaMajDiaRatio();
             }
+        }
+
+        /// <summary>
+        /// The main window and the wizard it builds for a route, shown.
+        /// </summary>
+        public static frmThreadmill Open(string TheRoute, out frmMain TheMain)
+        {
+            Start();
+            TheMain = new frmMain();
+            frmThreadmill TheWizard = (frmThreadmill)Call(TheMain, "CreateWizard", TheRoute);
+            TheWizard.Show();
+            Application.DoEvents();
+            return TheWizard;
+        }
+
+        public static bool Showing(frmThreadmill TheWizard, string ThePanel)
+        {
+            return Get<Panel>(TheWizard, ThePanel).Visible;
+        }
+
+        /// <summary>
+        /// Route K: picks a solid or T3 whose item number starts with TheItem.
+        /// </summary>
+        public static void ChooseSolid(frmThreadmill TheWizard, string TheChoice, string TheItem)
+        {
+            Get<RadioButton>(TheWizard, TheChoice).Checked = true;
+            Click(TheWizard, "btnSolidIndNext_Click");
+            Get<TextBox>(TheWizard, "tbChooseSolidItemNo").Text = TheItem;
+            Get<DataGridView>(TheWizard, "dgvChooseSolid").Rows[0].Selected = true;
+            Click(TheWizard, "btnChooseSolidNext_Click");
+            Click(TheWizard, "btnSelectedItemSolidNext_Click");
+        }
+
+        /// <summary>
+        /// The thread: internal or external, major diameter, length of cut and direction.
+        /// </summary>
+        public static void Thread(frmThreadmill TheWizard, string TheSide, string TheMajor, string TheLength, string TheDirection)
+        {
+            Get<RadioButton>(TheWizard, "rb" + TheSide).Checked = true;
+            Get<ComboBox>(TheWizard, "cbxMajorDiameter").Text = TheMajor;
+            if (TheLength != null)
+            {
+                Get<TextBox>(TheWizard, "tbLengthOfCut").Text = TheLength;
+            }
+            Get<RadioButton>(TheWizard, "rb" + TheDirection).Checked = true;
+            Click(TheWizard, "btnSelectedIntExtNext_Click");
+        }
+
+        public static void Material(frmThreadmill TheWizard, int TheCategory, int TheMaterial)
+        {
+            DataGridView TheCategories = Get<DataGridView>(TheWizard, "dgvMaterialCat");
+            TheCategories.CurrentCell = TheCategories.Rows[TheCategory].Cells[0];
+            Click(TheWizard, "btnSelectMatCatNext_Click");
+            Get<DataGridView>(TheWizard, "dgvMaterial").Rows[TheMaterial].Selected = true;
+            Click(TheWizard, "btnSelMatNext_Click");
+        }
+
+        public static void Machine(frmThreadmill TheWizard, int TheController, string TheMaxRPM, string TheUnits, string TheMilling)
+        {
+            Get<ComboBox>(TheWizard, "cbxControllerType").SelectedValue = TheController;
+            Get<TextBox>(TheWizard, "tbMaxRPM").Text = TheMaxRPM;
+            Get<ComboBox>(TheWizard, "cbxProgUnits").Text = TheUnits;
+            Get<RadioButton>(TheWizard, "rb" + TheMilling).Checked = true;
+            Click(TheWizard, "btnSelectMachineNext_Click");
+        }
+
+        /// <summary>
+        /// Next on the parameters: the program shown.
+        /// </summary>
+        public static string Program(frmThreadmill TheWizard)
+        {
+            Click(TheWizard, "btnParametersNext_Click");
+            return Get<TextBox>(TheWizard, "tbCNCProg").Text;
         }
     }
 }
