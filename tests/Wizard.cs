@@ -86,7 +86,7 @@ namespace JalreTia.Tests
         }
 
         /// <summary>
-        /// Route K: picks a solid or T3 whose item number starts with TheItem.
+        /// Route K: picks a solid or T3 whose item number starts with TheItem, and shows it.
         /// </summary>
         public static void ChooseSolid(frmThreadmill TheWizard, string TheChoice, string TheItem)
         {
@@ -95,7 +95,6 @@ namespace JalreTia.Tests
             Get<TextBox>(TheWizard, "tbChooseSolidItemNo").Text = TheItem;
             Get<DataGridView>(TheWizard, "dgvChooseSolid").Rows[0].Selected = true;
             Click(TheWizard, "btnChooseSolidNext_Click");
-            Click(TheWizard, "btnSelectedItemSolidNext_Click");
         }
 
         /// <summary>
