@@ -2674,6 +2674,7 @@ namespace JalreTia
                         TheInsertThicknessMM = reader.GetValue(10).ToString();
 
                         UOMConvert(ref TheInsertThicknessMM, ref TheInsertThicknessInch);
+                        TheProductType = "INDEXABLE";
                     }
                     // Overwrites the unit and height factor read above with the same Thread_Form
                     // values, and also sets the straight or tapered flag.

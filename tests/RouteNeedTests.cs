@@ -19,6 +19,18 @@ namespace JalreTia.Tests
             Wizard.Click(TheWizard, "btnChoosePitchNext_Click");
         }
 
+        /// <summary>
+        /// Clicks the first offering of a list, which acts only while the list has the focus.
+        /// </summary>
+        private static void Select(frmThreadmill TheWizard, string TheGrid)
+        {
+            DataGridView TheOffers = Wizard.Get<DataGridView>(TheWizard, TheGrid);
+            TheWizard.Activate();
+            TheOffers.Focus();
+            TheOffers.CurrentCell = null;
+            TheOffers.CurrentCell = TheOffers.Rows[0].Cells[0];
+        }
+
         private static string[] Offered(frmThreadmill TheWizard, string TheGrid)
         {
             return Wizard.Get<DataGridView>(TheWizard, TheGrid).Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
@@ -62,16 +74,16 @@ namespace JalreTia.Tests
                 Wizard.Click(TheWizard, "lblOfferingShowSolid_Click");
                 Wizard.Click(TheWizard, "lblOfferingShowSolidNonCoolant_Click");
                 Assert.True(Wizard.Get<Label>(TheWizard, "lblNoNonCoolantOffered").Visible);
+                Wizard.Click(TheWizard, "lblOfferingShowSolidCoolant_Click");
+                Select(TheWizard, "dgvOfferCool");
+                Assert.True(Wizard.Showing(TheWizard, "pnlSelectedItemSolid"));
                 Wizard.Click(TheWizard, "lblOfferingShowSolid_Click");
                 Assert.False(Wizard.Showing(TheWizard, "pnlProdOfferNonCoolant"));
                 Wizard.Click(TheWizard, "lblOfferingShowIndex_Click");
                 Wizard.Click(TheWizard, "lblOfferingShowWeldon_Click");
-                DataGridView TheWeldon = Wizard.Get<DataGridView>(TheWizard, "dgvOfferWeldon");
-                Assert.True(TheWeldon.Visible);
-                TheWeldon.Focus();
-                TheWeldon.CurrentCell = null;
-                TheWeldon.CurrentCell = TheWeldon.Rows[0].Cells[0];
+                Select(TheWizard, "dgvOfferWeldon");
                 Assert.True(Wizard.Showing(TheWizard, "pnlSelectedItemIndexable"));
+                Assert.False(Wizard.Showing(TheWizard, "pnlSelectedItemSolid"));
                 Assert.Equal("IXH-12-BI-16", Wizard.Get<Label>(TheWizard, "lblSelectedHolderItem").Text);
 
                 Wizard.Click(TheWizard, "btnProdOfferingNext_Click");
