@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -39,6 +40,13 @@ namespace JalreTia.Tests
                 Assert.Contains("S10112 M03", TheProg);
                 Assert.Contains("(Solid Carbide ThreadMax Item Number: TM-0170-20UN)", TheProg);
                 Assert.Equal(AMSQLite.TheCycleTime.ToString("N2") + " Seconds", Wizard.Get<Label>(TheWizard, "lblCycleTime").Text);
+
+                Assert.Equal("Please enter a 'Name' for the File.", Wizard.Answer(() => Wizard.Click(TheWizard, "btnSaveCncProg_Click")));
+                string TheFile = Path.Combine(Path.GetTempPath(), "thread-program");
+                File.Delete(TheFile + ".txt");
+                Wizard.Get<TextBox>(TheWizard, "tbProgName").Text = "Bore";
+                Wizard.SaveAs(TheFile, () => Wizard.Click(TheWizard, "btnSaveCncProg_Click"));
+                Assert.Equal(TheProg, File.ReadAllText(TheFile + ".txt"));
             }
             TheMain.Dispose();
         }

@@ -13,7 +13,12 @@ namespace JalreTia.Tests
     {
         public static T Get<T>(object TheForm, string TheName)
         {
-            return (T)TheForm.GetType().GetField(TheName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(TheForm);
+            Type TheType = TheForm.GetType();
+            while (TheType.GetField(TheName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+            {
+                TheType = TheType.BaseType;
+            }
+            return (T)TheType.GetField(TheName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(TheForm);
         }
 
         public static void Click(object TheForm, string TheHandler)
@@ -53,6 +58,34 @@ namespace JalreTia.Tests
                 TheTimer.Stop();
             }
             return TheText;
+        }
+
+        /// <summary>
+        /// Runs TheAction and, in the file dialog it opens, saves as TheFile.
+        /// </summary>
+        public static void SaveAs(string TheFile, Action TheAction)
+        {
+            using (Timer TheTimer = new Timer())
+            {
+                TheTimer.Interval = 50;
+                TheTimer.Tick += (sender, e) =>
+                {
+                    foreach (Form TheDialog in Application.OpenForms)
+                    {
+                        if (TheDialog.GetType().Name.Equals("DialogForm"))
+                        {
+                            TheTimer.Stop();
+                            object TheOwner = TheDialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(TheDialog);
+                            Get<ComboBox>(TheOwner, "fileNameComboBox").Text = TheFile;
+                            Get<Button>(TheOwner, "openSaveButton").PerformClick();
+                            break;
+                        }
+                    }
+                };
+                TheTimer.Start();
+                TheAction();
+                TheTimer.Stop();
+            }
         }
 
         /// <summary>
