@@ -17,16 +17,12 @@ namespace JalreTia.Tests
         }
 
         /// <summary>
-        /// Route K to the program of an internal 1/2-20 UNF in grey cast iron on the Okuma, two
-        /// passes of 60 and 100 percent with a spring pass at 90.
+        /// Route K to the program of the 1/2-20 UNF in grey cast iron on the Okuma, two passes of
+        /// 60 and 100 percent with a spring pass at 90.
         /// </summary>
         private static string ToProgram(frmThreadmill TheWizard)
         {
-            Wizard.ChooseSolid(TheWizard, "rbSelectSolid", "TM-0170");
-            Wizard.Click(TheWizard, "btnSelectedItemSolidNext_Click");
-            Wizard.Thread(TheWizard, "Internal", "1/2-20 UNF", "0.5", "Right");
-            Wizard.Material(TheWizard, 2, 1);
-            Wizard.Machine(TheWizard, 2, "6000", "Inch", "Climb");
+            Wizard.ToParameters(TheWizard, 2, 1, 2, "6000");
             Wizard.Get<ComboBox>(TheWizard, "cbxPasses").Text = "2";
             Wizard.Get<TextBox>(TheWizard, "tbPass1").Text = "60";
             Wizard.Get<CheckBox>(TheWizard, "cbSpringPass").Checked = true;

@@ -186,11 +186,7 @@ namespace JalreTia.Tests
             frmMain TheMain;
             using (frmThreadmill TheWizard = Wizard.Open("K", out TheMain))
             {
-                Wizard.ChooseSolid(TheWizard, "rbSelectSolid", "TM-0170");
-                Wizard.Click(TheWizard, "btnSelectedItemSolidNext_Click");
-                Wizard.Thread(TheWizard, "Internal", "1/2-20 UNF", "0.5", "Right");
-                Wizard.Material(TheWizard, 0, 3);
-                Wizard.Machine(TheWizard, 1, "", "Inch", "Climb");
+                Wizard.ToParameters(TheWizard, 0, 3, 1, "");
                 // A difficult material: three passes, 50, 80 and 100 percent.
                 Assert.Equal("3", Wizard.Get<ComboBox>(TheWizard, "cbxPasses").Text);
                 Assert.Equal("80", Wizard.Get<TextBox>(TheWizard, "tbPass2").Text);
@@ -222,11 +218,7 @@ namespace JalreTia.Tests
         {
             frmMain TheMain;
             frmThreadmill TheWizard = Wizard.Open("K", out TheMain);
-            Wizard.ChooseSolid(TheWizard, "rbSelectSolid", "TM-0170");
-            Wizard.Click(TheWizard, "btnSelectedItemSolidNext_Click");
-            Wizard.Thread(TheWizard, "Internal", "1/2-20 UNF", "0.5", "Right");
-            Wizard.Material(TheWizard, 0, 0);
-            Wizard.Machine(TheWizard, 1, "", "Inch", "Climb");
+            Wizard.ToParameters(TheWizard, 0, 0, 1, "");
             Wizard.Program(TheWizard);
             string[] TheBacks = { "btnProgPreviewBack_Click", "btnParametersBack_Click", "btnSelectMachineBack_Click", "btnSelMatBack_Click", "btnSelMatCatBack_Click", "btnIntExBack_Click", "btnSelectedItemSolidBack_Click", "btnBackToSelSolInd_Click" };
             string[] ThePanels = { "pnlParameters", "pnlSelectMachine", "pnlSelectMaterial", "pnlSelectMaterialCat", "pnlSelectIntEx", "pnlSelectedItemSolid", "pnlChooseSolid", "pnlSolidOrIndexable" };

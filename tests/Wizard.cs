@@ -164,6 +164,19 @@ namespace JalreTia.Tests
         }
 
         /// <summary>
+        /// Route K to the parameters of an internal right hand 1/2-20 UNF, 0.5" long, cut by the
+        /// solid TM-0170-20UN in climb milling and an inch program.
+        /// </summary>
+        public static void ToParameters(frmThreadmill TheWizard, int TheCategory, int TheMaterial, int TheController, string TheMaxRPM)
+        {
+            ChooseSolid(TheWizard, "rbSelectSolid", "TM-0170");
+            Click(TheWizard, "btnSelectedItemSolidNext_Click");
+            Thread(TheWizard, "Internal", "1/2-20 UNF", "0.5", "Right");
+            Material(TheWizard, TheCategory, TheMaterial);
+            Machine(TheWizard, TheController, TheMaxRPM, "Inch", "Climb");
+        }
+
+        /// <summary>
         /// Next on the parameters: the program shown.
         /// </summary>
         public static string Program(frmThreadmill TheWizard)
