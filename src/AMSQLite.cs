@@ -163,7 +163,11 @@ namespace JalreTia
         public static int TheCncProgID = -1;
         public static string TheProg = "";
         public static string TheCTCalc = "";
-        public static string TheToolCall = "";
+        /// <summary>
+        /// The tool position; a saved selection does not hold it, so the history route starts
+        /// from position 1, the wizard's default, until the user types another.
+        /// </summary>
+        public static string TheToolCall = "1";
         public static double TheCycleTime = 0;
         public static string TestConError = "";
         /// <summary>
