@@ -106,6 +106,29 @@ namespace JalreTia.Tests
         }
 
         [Fact]
+        public void AnExternalThreadTakesACutterLargerThanTheThread()
+        {
+            frmMain TheMain;
+            using (frmThreadmill TheWizard = Wizard.Open("N", out TheMain))
+            {
+                ChooseForm(TheWizard, 1, 3, "20");
+                Wizard.Thread(TheWizard, "External", "3/4-20 UNEF", "0.6", "Left");
+                Wizard.Material(TheWizard, 3, 0);
+                Wizard.Click(TheWizard, "lblOfferingShowIndex_Click");
+                Wizard.Click(TheWizard, "lblOfferingShowShell_Click");
+                Assert.Equal(new[] { "ThreadMax IX IXS-20UN IXS-1000-SM" }, Offered(TheWizard, "dgvOfferShell"));
+                Select(TheWizard, "dgvOfferShell");
+                Wizard.Click(TheWizard, "btnProdOfferingNext_Click");
+                Wizard.Machine(TheWizard, 1, "12000", "Inch", "Climb");
+                string TheProg = Wizard.Program(TheWizard);
+                // The 1.000" cutter runs round the 0.750" thread at (0.750 + 1.000) / 2 less the depth.
+                Assert.Contains("N80 G02 X0.8479 Y0. I-0.8479 J0. Z-0.5500", TheProg);
+                Assert.True(AMSQLite.TheCycleTime > 0);
+            }
+            TheMain.Dispose();
+        }
+
+        [Fact]
         public void NothingFitsShowsTheCantFindPanel()
         {
             frmMain TheMain;

@@ -269,20 +269,22 @@ INSERT INTO Pass_Default VALUES
     (5, '50', '65', '80', '90', '100', '95');
 
 -- Formulas of the programs, in the program's units. [PASS_PERCENT] is the current pass as a
--- fraction; radii are of the tool centre path; feeds are at the tool centre.
+-- fraction; radii are of the tool centre path; feeds are at the tool centre. Every row is
+-- evaluated for every program, and DoCalc takes a leading minus as a sign: a group that can come
+-- out negative (a cutter larger than an external thread) stands first, followed by *, / and +.
 CREATE TABLE CalcAndVar (Name TEXT NOT NULL, Calc TEXT NOT NULL, CalcOrVar TEXT NOT NULL, ResultDP INTEGER NOT NULL, MaxValue TEXT NOT NULL, UOM TEXT NOT NULL);
 INSERT INTO CalcAndVar VALUES
     ('RPM', '[SFM]*3.82/[C_DIA]', 'Calc', 0, 'MAX_RPM', 'Inches'),
     ('RPM', '[M_MIN]*1000/(3.1416*[C_DIA])', 'Calc', 0, 'MAX_RPM', 'MM'),
-    ('FEED_INT', '[RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES]*([M_DIA]-[C_DIA])/[M_DIA]', 'Calc', 2, '', 'Inches'),
-    ('FEED_INT', '[RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES]*([M_DIA]-[C_DIA])/[M_DIA]', 'Calc', 0, '', 'MM'),
+    ('FEED_INT', '([M_DIA]-[C_DIA])*([RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES])/[M_DIA]', 'Calc', 2, '', 'Inches'),
+    ('FEED_INT', '([M_DIA]-[C_DIA])*([RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES])/[M_DIA]', 'Calc', 0, '', 'MM'),
     ('FEED_EXT', '[RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES]*([M_DIA]+[C_DIA])/[M_DIA]', 'Calc', 2, '', 'Inches'),
     ('FEED_EXT', '[RPM]*[FEED_PER_TOOTH]*[NUM_FLUTES]*([M_DIA]+[C_DIA])/[M_DIA]', 'Calc', 0, '', 'MM'),
     ('THREAD_DEPTH', '[PITCH]*[THREAD_HEIGHT_FACTOR]', 'Calc', 4, '', 'Both'),
-    ('R_INT', '([M_DIA]-[C_DIA])/2-[THREAD_DEPTH]*(1-[PASS_PERCENT])', 'Calc', 4, '', 'Both'),
+    ('R_INT', '([M_DIA]-[C_DIA])/2+(0-[THREAD_DEPTH]*(1-[PASS_PERCENT]))', 'Calc', 4, '', 'Both'),
     ('R_EXT', '([M_DIA]+[C_DIA])/2-[THREAD_DEPTH]*[PASS_PERCENT]', 'Calc', 4, '', 'Both'),
     ('C_DIA_TAPER', '[C_DIA]+[LENGTH_OF_CUT]/16', 'Calc', 4, '', 'Both'),
-    ('R_TINT', '([M_DIA]-[C_DIA_TAPER])/2-[THREAD_DEPTH]*(1-[PASS_PERCENT])', 'Calc', 4, '', 'Both'),
+    ('R_TINT', '([M_DIA]-[C_DIA_TAPER])/2+(0-[THREAD_DEPTH]*(1-[PASS_PERCENT]))', 'Calc', 4, '', 'Both'),
     ('R_TEXT', '([M_DIA]+[C_DIA_TAPER])/2-[THREAD_DEPTH]*[PASS_PERCENT]', 'Calc', 4, '', 'Both'),
     ('X_EXT_CLEAR', '[M_DIA]/2+[C_DIA]*1.5', 'Calc', 4, '', 'Both'),
     ('EXT_IN', '[X_EXT_CLEAR]-[R_EXT]', 'Calc', 4, '', 'Both'),
