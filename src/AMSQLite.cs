@@ -853,9 +853,9 @@ namespace JalreTia
             TheDataTable.Columns.Add("Name1", typeof(string));
             TheDataTable.Columns.Add("Name2", typeof(string));
             TheDataTable.Columns.Add("Name3", typeof(string));
-            TheDataTable.Columns.Add("Pic", typeof(Image));
-            TheDataTable.Columns.Add("Pic1", typeof(Image));
-            TheDataTable.Columns.Add("Pic2", typeof(Image));
+            TheDataTable.Columns.Add("Pic", typeof(Bitmap));
+            TheDataTable.Columns.Add("Pic1", typeof(Bitmap));
+            TheDataTable.Columns.Add("Pic2", typeof(Bitmap));
             PointF point = new PointF(9F, 3F);
             using (SQLiteCommand mycommand = new SQLiteCommand(AMSQLiteCon))
             {

@@ -45,6 +45,7 @@ namespace JalreTia.Tests
                 DataGridView TheForms = Wizard.Get<DataGridView>(TheWizard, "dgvSelectThreadForm");
                 Assert.Equal(new[] { "BSPP ISO Metric NPT", "UN  " }, TheForms.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value).ToArray());
                 Assert.IsAssignableFrom<Image>(TheForms.Rows[0].Cells[4].Value);
+                Assert.All(new[] { 3, 4, 5 }, c => Assert.IsType<DataGridViewImageColumn>(TheForms.Columns[c]));
                 TheForms.CurrentCell = TheForms.Rows[1].Cells[3];
                 TheForms.CurrentCell = TheForms.Rows[1].Cells[4];
                 Assert.False(TheForms.Rows[1].Cells[4].Selected);
