@@ -258,6 +258,8 @@ namespace JalreTia
         {
             AMSQLiteCon.Close();
             AMSQLiteCon.Dispose();
+            AMSQLiteConUser.Close();
+            AMSQLiteConUser.Dispose();
             // Clearing the pools and forcing a collection releases pooled handles and finalizes
             // undisposed commands and readers that can keep the database file open.
             SQLiteConnection.ClearAllPools();
@@ -1522,11 +1524,12 @@ namespace JalreTia
                 {
                     mycommand.CommandText += "and ThreadStyle Like '%" + TheInternalExternal + "%' ";
                 }
-                if (TheInternalExternal.Equals("Internal"))
+                if (TheInternalExternal.Equals("Internal") && !MajorDia.Equals(""))
                 {
                     // For internal threads the cutter must stay below the major diameter times
                     // TheCutDiaMajDiaRatio. With ratio 0.7 and a 10 mm major diameter, only
-                    // cutters under 7 mm fit.
+                    // cutters under 7 mm fit. With no major diameter, as for the inserts, no
+                    // cutter is ruled out.
                     mycommand.CommandText += "and ((CutterDiametermm IS NOT NULL and CutterDiametermm < (" + TheMajDiaMM.ToString() + " * " + TheCutDiaMajDiaRatio + ")) or (CutterDiameterinch IS NOT NULL and CutterDiameterinch < (" + TheMajDiaIN.ToString() + " * " + TheCutDiaMajDiaRatio + ")))";
                 }
 
@@ -2113,7 +2116,6 @@ namespace JalreTia
         }
         //*******************************************************************
         // do calculation
-        // for subtraction minus cannot not be first character 
         //*******************************************************************
         public static string DoCalc(string TheCalc,string calcName = "")
         {
@@ -2206,9 +2208,8 @@ namespace JalreTia
                 //get first occurance of + and -
                 calcPos = theInternal.IndexOf("+");
                 // A leading minus is a sign, not a subtraction, so a result such as -3.0000 is not
-                // split again. For this reason, subtraction can never be the first character of a
-                // formula.
-                int OpPosS = theInternal.StartsWith("-") ? -1 : theInternal.IndexOf("-");
+                // split again: the first subtraction is the first minus after it.
+                int OpPosS = theInternal.StartsWith("-") ? theInternal.IndexOf("-", 1) : theInternal.IndexOf("-");
                 while (!calcPos.Equals(-1) && !OpPosS.Equals(-1))
                 {
                     if (calcPos < OpPosS)
@@ -2220,7 +2221,7 @@ namespace JalreTia
                         theInternal = CalcMergeOperator(theInternal, "-", OpPosS,calcName);
                     }
                     calcPos = theInternal.IndexOf("+");
-                    OpPosS = theInternal.IndexOf("-");
+                    OpPosS = theInternal.StartsWith("-") ? theInternal.IndexOf("-", 1) : theInternal.IndexOf("-");
                 }
                 while (!calcPos.Equals(-1))
                 {
@@ -2230,7 +2231,7 @@ namespace JalreTia
                 while (!OpPosS.Equals(-1))
                 {
                     theInternal = CalcMergeOperator(theInternal, "-", OpPosS,calcName);
-                    OpPosS = theInternal.StartsWith("-") ? -1 : theInternal.IndexOf("-");
+                    OpPosS = theInternal.StartsWith("-") ? theInternal.IndexOf("-", 1) : theInternal.IndexOf("-");
                 }
                 // Squaring and square root apply to the already reduced group value: SQ(1+2) gives
                 // 9.000000 and SQRT(16) gives 4.000000.
@@ -2282,7 +2283,7 @@ namespace JalreTia
                 }
                 //get first occurance of + and -
                 calcPos = TheCalc.IndexOf("+");
-                int OpPosST = TheCalc.StartsWith("-") ? -1 : TheCalc.IndexOf("-");
+                int OpPosST = TheCalc.StartsWith("-") ? TheCalc.IndexOf("-", 1) : TheCalc.IndexOf("-");
                 while (!calcPos.Equals(-1) && !OpPosST.Equals(-1))
                 {
                     if (calcPos < OpPosST)
@@ -2294,7 +2295,7 @@ namespace JalreTia
                         TheCalc = CalcMergeOperator(TheCalc, "-", OpPosST,calcName);
                     }
                     calcPos = TheCalc.IndexOf("+");
-                    OpPosST = TheCalc.IndexOf("-");
+                    OpPosST = TheCalc.StartsWith("-") ? TheCalc.IndexOf("-", 1) : TheCalc.IndexOf("-");
                 }
                 while (!calcPos.Equals(-1))
                 {
@@ -2304,7 +2305,7 @@ namespace JalreTia
             while (!OpPosST.Equals(-1))
             {
                 TheCalc = CalcMergeOperator(TheCalc, "-", OpPosST,calcName);
-                OpPosST = TheCalc.StartsWith("-") ? -1 : TheCalc.IndexOf("-");
+                OpPosST = TheCalc.StartsWith("-") ? TheCalc.IndexOf("-", 1) : TheCalc.IndexOf("-");
             }
 
 
@@ -2356,8 +2357,9 @@ namespace JalreTia
                 {
                     // The left operand starts just after the previous operator or "{". For + a
                     // minus is not a boundary, so in -3+2 the left operand is -3 and the result is
-                    // -1.0000. For every other operator a minus ends the operand.
-                    if (TheCalc.Substring(i, 1).Equals("+") || (TheCalc.Substring(i, 1).Equals("-") && !TheOp.Equals("+")) || TheCalc.Substring(i, 1).Equals("*") ||
+                    // -1.0000. For every other operator a minus ends the operand, unless it is the
+                    // leading sign: -3-1 gives -4.0000.
+                    if (TheCalc.Substring(i, 1).Equals("+") || (TheCalc.Substring(i, 1).Equals("-") && !TheOp.Equals("+") && i > 0) || TheCalc.Substring(i, 1).Equals("*") ||
                         TheCalc.Substring(i, 1).Equals("/") || TheCalc.Substring(i, 1).Equals("{"))
                     {
                         Start = i + 1;
@@ -2368,9 +2370,10 @@ namespace JalreTia
                 //scan forward for the next operator to get the end
                 for (int i = CheckChar; i < TheCalc.Length;i++ )
                 {
-                    // The right operand ends just before the next operator or "}", using the same
-                    // minus rule as the backward scan.
-                    if (TheCalc.Substring(i, 1).Equals("+") || (TheCalc.Substring(i, 1).Equals("-") && !TheOp.Equals("+")) || TheCalc.Substring(i, 1).Equals("*") ||
+                    // The right operand ends just before the next operator or "}". A minus right
+                    // after the operator is the operand's sign, so 2*-3 gives -6.0000; any later
+                    // minus ends it, so 5+3-2 merges 5+3 first.
+                    if (TheCalc.Substring(i, 1).Equals("+") || (TheCalc.Substring(i, 1).Equals("-") && i > CheckChar) || TheCalc.Substring(i, 1).Equals("*") ||
                         TheCalc.Substring(i, 1).Equals("/") || TheCalc.Substring(i, 1).Equals("}"))
                     {
                         End = i - 1;
@@ -2388,10 +2391,10 @@ namespace JalreTia
                 double Oper2 = 0;
                 double TotalOp = 0;
 
-                // A string that starts with minus and holds no +, * or / is taken as one signed
-                // number. The whole string must then parse as a single value, e.g. -5 is returned
-                // as -5.
-                if (TheCalc.StartsWith("-") && !TheCalc.Contains("+") && !TheCalc.Contains("*") && !TheCalc.Contains("/"))
+                // A merge at the leading sign of a string that holds no +, * or / is taken as one
+                // signed number. The whole string must then parse as a single value, e.g. -5 is
+                // returned as -5.
+                if (OpPos.Equals(0) && TheCalc.StartsWith("-") && !TheCalc.Contains("+") && !TheCalc.Contains("*") && !TheCalc.Contains("/"))
                 {
                     Oper1 = double.Parse(TheCalc);
                     Oper2 = double.Parse(TheCalc);
@@ -2423,7 +2426,7 @@ namespace JalreTia
                     // value.
                     Operand = TotalOp.ToString("N4");
                 }
-                FullCalc = TheCalc.Replace(TheCalc.Substring(Start, End - Start + 1), Operand);
+                FullCalc = TheCalc.Remove(Start, End - Start + 1).Insert(Start, Operand);
             }
             catch (System.Exception)
             {

@@ -128,7 +128,6 @@ namespace JalreTia
                 return false;
             }
             AMSQLite.AMSQLiteDisconnect();
-            AMSQLite.AMSQLiteConUser.Close();
             File.Copy(TheFileName, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IXDELIA_TM.db"), true);
             AMSQLite.AMSQLiteConnect();
             lblVersion.Text = AMSQLite.GetVersion();

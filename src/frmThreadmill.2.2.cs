@@ -112,6 +112,7 @@ namespace JalreTia
         }
         private void tbLengthOfCut_Validated(object sender, EventArgs e)
         {
+            double TheLength;
             if (!tbLengthOfCut.Text.Equals("") && cbxLengthOfCutUom.SelectedIndex > -1)
             {
                 // For a tapered form, the typed length is replaced by the length computed from the
@@ -124,15 +125,15 @@ namespace JalreTia
 
                 }
                 // Index 0 is inch with 4 decimals and index 1 is metric with 3, so 0.5 becomes
-                // "0.5000" or "0.500".
-                if (cbxLengthOfCutUom.SelectedIndex == 0)
+                // "0.5000" or "0.500". Text that is no number stays for Next to refuse.
+                if (cbxLengthOfCutUom.SelectedIndex == 0 && double.TryParse(tbLengthOfCut.Text, out TheLength))
                 {
-                    tbLengthOfCut.Text = double.Parse(tbLengthOfCut.Text).ToString("N4");
+                    tbLengthOfCut.Text = TheLength.ToString("N4");
                 }
                 // metric is selected
-                if (cbxLengthOfCutUom.SelectedIndex == 1)
+                if (cbxLengthOfCutUom.SelectedIndex == 1 && double.TryParse(tbLengthOfCut.Text, out TheLength))
                 {
-                    tbLengthOfCut.Text = double.Parse(tbLengthOfCut.Text).ToString("N3");
+                    tbLengthOfCut.Text = TheLength.ToString("N3");
                 }
             }
         }

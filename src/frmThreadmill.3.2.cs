@@ -278,16 +278,18 @@ namespace JalreTia
         }
         private void tbNoneStdDia_Validated(object sender, EventArgs e)
         {
-            if (!tbNoneStdDia.Text.Equals("") && cbxNoneStdDia.SelectedIndex > -1)
+            double TheDia;
+            // Text that is no number stays for Next to refuse.
+            if (!tbNoneStdDia.Text.Equals("") && cbxNoneStdDia.SelectedIndex > -1 && double.TryParse(tbNoneStdDia.Text, out TheDia))
             {
                 if (cbxNoneStdDia.SelectedIndex == 0)
                 {
-                    tbNoneStdDia.Text = double.Parse(tbNoneStdDia.Text).ToString("N4");
+                    tbNoneStdDia.Text = TheDia.ToString("N4");
                 }
                 // metric is selected
                 if (cbxNoneStdDia.SelectedIndex == 1)
                 {
-                    tbNoneStdDia.Text = double.Parse(tbNoneStdDia.Text).ToString("N3");
+                    tbNoneStdDia.Text = TheDia.ToString("N3");
                 }
             }
         }

@@ -117,14 +117,18 @@ namespace JalreTia
             ComboBox cb = sender as ComboBox;
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.Red), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.Red, e.Bounds);
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
+                e.Graphics.FillRectangle(SystemBrushes.Window, e.Bounds);
             }
 
-            e.Graphics.DrawString(((DataRowView)cb.Items[e.Index])["Name"].ToString(), e.Font, new SolidBrush(Color.Black), new Point(e.Bounds.X, e.Bounds.Y));
+            // Index -1 is the box with nothing selected: only its background is drawn.
+            if (e.Index > -1)
+            {
+                e.Graphics.DrawString(((DataRowView)cb.Items[e.Index])["Name"].ToString(), e.Font, Brushes.Black, new Point(e.Bounds.X, e.Bounds.Y));
+            }
         }
 
         /// <summary>
@@ -136,14 +140,17 @@ namespace JalreTia
             ComboBox cb = sender as ComboBox;
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.Red), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.Red, e.Bounds);
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
+                e.Graphics.FillRectangle(SystemBrushes.Window, e.Bounds);
             }
 
-            e.Graphics.DrawString(cb.Items[e.Index].ToString(), e.Font, new SolidBrush(Color.Black), new Point(e.Bounds.X, e.Bounds.Y));
+            if (e.Index > -1)
+            {
+                e.Graphics.DrawString(cb.Items[e.Index].ToString(), e.Font, Brushes.Black, new Point(e.Bounds.X, e.Bounds.Y));
+            }
         }
 
         /// <summary>

@@ -29,10 +29,10 @@ namespace JalreTia
         }
         private void dgvSelectThreadForm_CellStateChanged(object sender, DataGridViewCellStateChangedEventArgs e)
         {
-            // In the last row, a cell whose partner three columns to the left is blank can't be
-            // selected. Selection returns to the last accepted cell, so selectedCellRow and
-            // selectedCellColumn must already hold a valid cell.
-            if (e.Cell.RowIndex.Equals(dgvSelectThreadForm.Rows.Count - 1) 
+            // In the last row, a picture cell whose partner three columns to the left is blank
+            // can't be selected. Selection returns to the last accepted cell, so selectedCellRow
+            // and selectedCellColumn must already hold a valid cell.
+            if (e.Cell.RowIndex.Equals(dgvSelectThreadForm.Rows.Count - 1) && e.Cell.ColumnIndex >= 3
                 && dgvSelectThreadForm.Rows[e.Cell.RowIndex].Cells[e.Cell.ColumnIndex - 3].FormattedValue.Equals("")) 
             {
                 e.Cell.Selected = false;

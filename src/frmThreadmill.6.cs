@@ -100,8 +100,14 @@ namespace JalreTia
         }
         private void tbHistoryFind_TextChanged(object sender, EventArgs e)
         {
-            // Rebinds on every keystroke. Empty text reloads the full list, as in Shown.
+            // Rebinds on every keystroke. Empty text reloads the full list, as in Shown, and the
+            // new columns get the same widths and hidden columns.
             dgvHistory.DataSource = AMSQLite.LoadHistory(tbHistoryFind.Text);
+            dgvHistory.Columns[0].Width = 350;
+            for (int i = 2; i < dgvHistory.Columns.Count; i++)
+            {
+                dgvHistory.Columns[i].Visible = false;
+            }
         }
         private void dgvHistory_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {

@@ -98,6 +98,8 @@ namespace JalreTia.Tests
 
                 Wizard.Get<TextBox>(TheWizard, "tbHistoryFind").Text = "BORE";
                 Assert.Equal(new[] { "Bore 1" }, TheList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray());
+                Assert.Equal(2, TheList.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible));
+                Assert.Equal(350, TheList.Columns[0].Width);
             }
             TheMain.Dispose();
         }

@@ -151,7 +151,6 @@ namespace JalreTia.Tests
                 finally
                 {
                     AMSQLite.AMSQLiteDisconnect();
-                    AMSQLite.AMSQLiteConUser.Close();
                     File.Copy(TheShipped, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IXDELIA_TM.db"), true);
                     AMSQLite.AMSQLiteConnect();
                     AMSQLite.GetVersion();

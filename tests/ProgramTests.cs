@@ -109,6 +109,17 @@ namespace JalreTia.Tests
         }
 
         [Fact]
+        public void FormulasThatMixPlusAndMinusOrGoBelowZeroEvaluate()
+        {
+            Wizard.Start();
+            Assert.Equal("6.0000", AMSQLite.DoCalc("5+3-2"));
+            Assert.Equal("-2.0000", AMSQLite.DoCalc("1-5+2"));
+            Assert.Equal("-4.0000", AMSQLite.DoCalc("2-5-1"));
+            Assert.Equal("-4.0000", AMSQLite.DoCalc("(1-5+2)*2"));
+            Assert.Equal("-8.0000", AMSQLite.DoCalc("(2-5-1)*2"));
+        }
+
+        [Fact]
         public void TheSpindleSpeedIsCappedBelowTheMachineMaximum()
         {
             Select("TM-0170-20UN", "Inch", 6000);

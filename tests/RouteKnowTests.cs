@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -160,6 +161,18 @@ namespace JalreTia.Tests
                         Wizard.Get<ComboBox>(TheWizard, "cbxNoneStdDia").Text = "Inch";
                         Wizard.Thread(TheWizard, "Internal", "Non Standard", "0.6", "Right");
                     }),
+                    Wizard.Answer(() =>
+                    {
+                        Wizard.Get<TextBox>(TheWizard, "tbNoneStdDia").Text = ".";
+                        Wizard.Click(TheWizard, "tbNoneStdDia_Validated");
+                        Wizard.Thread(TheWizard, "Internal", "Non Standard", "0.6", "Right");
+                    }),
+                    Wizard.Answer(() =>
+                    {
+                        Wizard.Get<TextBox>(TheWizard, "tbLengthOfCut").Text = ".";
+                        Wizard.Click(TheWizard, "tbLengthOfCut_Validated");
+                        Wizard.Thread(TheWizard, "Internal", "1/2-20 UNF", null, "Right");
+                    }),
                 };
                 Assert.Equal(new[]
                 {
@@ -168,8 +181,18 @@ namespace JalreTia.Tests
                     "Please enter a valid Non Standard Major Diameter.",
                     "Please Select Non Standard Major Diameter Units.",
                     "Length of Cut exceeds Tool Length of Cut:0.550Inch",
+                    "Please enter a valid Non Standard Major Diameter.",
+                    "Please enter a valid Length of cut.",
                 }, TheMessages);
                 Assert.True(Wizard.Showing(TheWizard, "pnlSelectIntEx"));
+                // The major diameter list paints with nothing selected, as a list does before its first choice.
+                using (Bitmap TheCanvas = new Bitmap(100, 20))
+                using (Graphics TheGraphics = Graphics.FromImage(TheCanvas))
+                {
+                    DrawItemEventArgs TheNothing = new DrawItemEventArgs(TheGraphics, SystemFonts.DefaultFont, new Rectangle(0, 0, 100, 20), -1, DrawItemState.None);
+                    Wizard.Call(TheWizard, "cbxMajorDiameter_DrawItem", Wizard.Get<ComboBox>(TheWizard, "cbxMajorDiameter"), TheNothing);
+                    Wizard.Call(TheWizard, "cbx_DrawItem", Wizard.Get<ComboBox>(TheWizard, "cbxLengthOfCutUom"), TheNothing);
+                }
 
                 Wizard.Thread(TheWizard, "Internal", "1/2-20 UNF", "0.5", "Right");
                 Wizard.Material(TheWizard, 0, 0);

@@ -46,6 +46,7 @@ namespace JalreTia.Tests
                 Assert.Equal(new[] { "BSPP ISO Metric NPT", "UN  " }, TheForms.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value).ToArray());
                 Assert.IsAssignableFrom<Image>(TheForms.Rows[0].Cells[4].Value);
                 Assert.All(new[] { 3, 4, 5 }, c => Assert.IsType<DataGridViewImageColumn>(TheForms.Columns[c]));
+                TheForms.CurrentCell = TheForms.Rows[1].Cells[0];
                 TheForms.CurrentCell = TheForms.Rows[1].Cells[3];
                 TheForms.CurrentCell = TheForms.Rows[1].Cells[4];
                 Assert.False(TheForms.Rows[1].Cells[4].Selected);
@@ -102,6 +103,8 @@ namespace JalreTia.Tests
                 Assert.Contains("(Thread Form: ISO Metric)", TheProg);
                 Assert.Contains("(Major Thread Diameter: M20 x 1.5)", TheProg);
                 Assert.True(AMSQLite.TheCycleTime > 0);
+                // With no major diameter the cutter size limits neither the solids nor the inserts.
+                Assert.Contains("TM-08-M1.5-C", AMSQLite.SelectedProducts("", false).Rows.Cast<System.Data.DataRow>().Select(r => r["itemnum"]));
             }
             TheMain.Dispose();
         }

@@ -270,8 +270,8 @@ INSERT INTO Pass_Default VALUES
 
 -- Formulas of the programs, in the program's units. [PASS_PERCENT] is the current pass as a
 -- fraction; radii are of the tool centre path; feeds are at the tool centre. Every row is
--- evaluated for every program, and DoCalc takes a leading minus as a sign: a group that can come
--- out negative (a cutter larger than an external thread) stands first, followed by *, / and +.
+-- evaluated for every program, and a group may come out negative (a cutter larger than an
+-- external thread).
 CREATE TABLE CalcAndVar (Name TEXT NOT NULL, Calc TEXT NOT NULL, CalcOrVar TEXT NOT NULL, ResultDP INTEGER NOT NULL, MaxValue TEXT NOT NULL, UOM TEXT NOT NULL);
 INSERT INTO CalcAndVar VALUES
     ('RPM', '[SFM]*3.82/[C_DIA]', 'Calc', 0, 'MAX_RPM', 'Inches'),
