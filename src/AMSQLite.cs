@@ -3407,15 +3407,15 @@ namespace JalreTia
             }
             if (!TheCalc.IndexOf("[PASS_PERCENT]").Equals(-1))
             {
-                string TestPasCan = ThePassPercent.ToString();
+                string PassPercent = ThePassPercent.ToString();
                 // A pass percent of 0, such as before any pass has set it, is replaced by 1, so
                 // formulas multiplied by it keep full depth.
                 if (ThePassPercent.Equals(0))
                 {
-                    TestPasCan = "1";
+                    PassPercent = "1";
                 }
                 
-                TheCalc = TheCalc.Replace("[PASS_PERCENT]", TestPasCan.ToString());
+                TheCalc = TheCalc.Replace("[PASS_PERCENT]", PassPercent.ToString());
             }
             
             return TheCalc;

@@ -509,7 +509,7 @@ namespace JalreTia
             this.tbNoneStdDia.TabIndex = 27;
             this.tbNoneStdDia.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbNoneStdDia.Visible = false;
-            this.tbNoneStdDia.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TestBoxPositiveDecimalKeyPress);
+            this.tbNoneStdDia.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxPositiveDecimalKeyPress);
             this.tbNoneStdDia.Validated += new System.EventHandler(this.tbNoneStdDia_Validated);
             // 
             // cbxMajorDiameter
@@ -555,7 +555,7 @@ namespace JalreTia
             this.tbLengthOfCut.Size = new System.Drawing.Size(73, 23);
             this.tbLengthOfCut.TabIndex = 23;
             this.tbLengthOfCut.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbLengthOfCut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TestBoxPositiveDecimalKeyPress);
+            this.tbLengthOfCut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxPositiveDecimalKeyPress);
             this.tbLengthOfCut.Validated += new System.EventHandler(this.tbLengthOfCut_Validated);
             // 
             // rbInternal
@@ -793,8 +793,8 @@ namespace JalreTia
             this.dgvMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaterial.Size = new System.Drawing.Size(374, 413);
             this.dgvMaterial.TabIndex = 0;
-            this.dgvMaterial.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView1_CellFormatting);
-            this.dgvMaterial.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridView1_CellPainting);
+            this.dgvMaterial.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvMaterial_CellFormatting);
+            this.dgvMaterial.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvMaterial_CellPainting);
             // 
             // Material
             // 
@@ -863,7 +863,7 @@ namespace JalreTia
             this.dgvMaterialCat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaterialCat.ColumnHeadersVisible = false;
             this.dgvMaterialCat.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn1,
+            this.MatCatImage,
             this.MatCatId});
             this.dgvMaterialCat.Dock = System.Windows.Forms.DockStyle.Right;
             this.dgvMaterialCat.Location = new System.Drawing.Point(100, 48);
@@ -878,7 +878,7 @@ namespace JalreTia
             this.dgvMaterialCat.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMaterialCat_RowEnter);
             this.dgvMaterialCat.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMaterialCat_RowLeave);
             // 
-            // dataGridViewTextBoxColumn1
+            // MatCatImage
             // 
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
@@ -887,12 +887,12 @@ namespace JalreTia
             dataGridViewCellStyle8.NullValue = null;
             dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.Red;
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.Black;
-            this.dataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle8;
-            this.dataGridViewTextBoxColumn1.HeaderText = "Material Category";
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.ReadOnly = true;
-            this.dataGridViewTextBoxColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewTextBoxColumn1.Width = 300;
+            this.MatCatImage.DefaultCellStyle = dataGridViewCellStyle8;
+            this.MatCatImage.HeaderText = "Material Category";
+            this.MatCatImage.Name = "MatCatImage";
+            this.MatCatImage.ReadOnly = true;
+            this.MatCatImage.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.MatCatImage.Width = 300;
             // 
             // MatCatId
             // 

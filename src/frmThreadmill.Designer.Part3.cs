@@ -11,7 +11,7 @@ namespace JalreTia {
         private void InitializeComponentPart3() {
 
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(frmThreadmill));
-            global::System.Windows.Forms.DataGridViewCellStyle col0 = new global::System.Windows.Forms.DataGridViewCellStyle();
+            global::System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new global::System.Windows.Forms.DataGridViewCellStyle();
             global::System.Windows.Forms.DataGridViewCellStyle col1 = new global::System.Windows.Forms.DataGridViewCellStyle();
             this.lblL1OverallLengthSolid.Name = "lblL1OverallLengthSolid";
             this.lblL1OverallLengthSolid.Size = new global::System.Drawing.Size(22, 15);
@@ -572,7 +572,7 @@ namespace JalreTia {
             this.tbChipload.Name = "tbChipload";
             this.tbChipload.Size = new global::System.Drawing.Size(100, 23);
             this.tbChipload.TabIndex = 34;
-            this.tbChipload.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.TestBoxPositiveDecimalKeyPress);
+            this.tbChipload.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.TextBoxPositiveDecimalKeyPress);
             this.tbChipload.Leave += new global::System.EventHandler(this.SetChipload);
             this.lblChipLoad.Font = new global::System.Drawing.Font("Calibri", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblChipLoad.Location = new global::System.Drawing.Point(4, 90);
@@ -688,14 +688,14 @@ namespace JalreTia {
             this.dgvHistory.AllowUserToResizeColumns = false;
             this.dgvHistory.AllowUserToResizeRows = false;
             this.dgvHistory.BackgroundColor = global::System.Drawing.SystemColors.ControlLightLight;
-            col0.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            col0.BackColor = global::System.Drawing.SystemColors.Control;
-            col0.Font = new global::System.Drawing.Font("Calibri", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            col0.ForeColor = global::System.Drawing.SystemColors.WindowText;
-            col0.SelectionBackColor = global::System.Drawing.Color.Red;
-            col0.SelectionForeColor = global::System.Drawing.SystemColors.HighlightText;
-            col0.WrapMode = global::System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvHistory.ColumnHeadersDefaultCellStyle = col0;
+            dataGridViewCellStyle1.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = global::System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new global::System.Drawing.Font("Calibri", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = global::System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = global::System.Drawing.Color.Red;
+            dataGridViewCellStyle1.SelectionForeColor = global::System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = global::System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvHistory.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvHistory.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             col1.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             col1.BackColor = global::System.Drawing.SystemColors.Window;

@@ -123,7 +123,7 @@ namespace JalreTia
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlSelectMaterialCat = new System.Windows.Forms.Panel();
             this.dgvMaterialCat = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
+            this.MatCatImage = new System.Windows.Forms.DataGridViewImageColumn();
             this.MatCatId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlMaterialCatHdr = new System.Windows.Forms.Panel();
             this.btnSelectMatCatHome = new System.Windows.Forms.Button();

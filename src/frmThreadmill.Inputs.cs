@@ -97,7 +97,7 @@ namespace JalreTia
                 e.Handled = true;
             }
         }
-        private void TestBoxPositiveDecimalKeyPress(Object sender, KeyPressEventArgs e)
+        private void TextBoxPositiveDecimalKeyPress(Object sender, KeyPressEventArgs e)
         {
             if (!Char.IsControl(e.KeyChar) && !Char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {

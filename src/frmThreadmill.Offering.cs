@@ -186,53 +186,53 @@ namespace JalreTia
         }
         private void SetSpeed(object sender, EventArgs e)
         {
-            // TryParse leaves 0 for empty or non-numeric text, so the sm > 0 checks keep both
+            // TryParse leaves 0 for empty or non-numeric text, so the speed > 0 checks keep both
             // stored speeds unchanged.
-            int sm = -1;
+            int speed = -1;
             if (cbxSpeed.SelectedIndex.Equals(0)) // SFM
             {
-                int.TryParse(tbSpeed.Text, out sm);
-                if (sm > 0)
+                int.TryParse(tbSpeed.Text, out speed);
+                if (speed > 0)
                 {
-                    AMSQLite.TheSFM = sm.ToString("N0");
+                    AMSQLite.TheSFM = speed.ToString("N0");
                     // Both units are kept in step: SMM = SFM × 0.3048, so 300 SFM gives 91 (from
                     // 91.44). N0 adds culture group separators, so 4000 is stored as "4,000".
-                    AMSQLite.TheSMM = (sm * 0.3048).ToString("N0");
+                    AMSQLite.TheSMM = (speed * 0.3048).ToString("N0");
                 }
             }
             if (cbxSpeed.SelectedIndex.Equals(1)) // SMM
             {
-                int.TryParse(tbSpeed.Text, out sm);
-                if (sm > 0)
+                int.TryParse(tbSpeed.Text, out speed);
+                if (speed > 0)
                 {
-                    AMSQLite.TheSMM = sm.ToString("N0");
+                    AMSQLite.TheSMM = speed.ToString("N0");
                     // The reverse conversion: 100 SMM gives 328 SFM (from 328.08).
-                    AMSQLite.TheSFM = (sm  / 0.3048).ToString("N0");
+                    AMSQLite.TheSFM = (speed  / 0.3048).ToString("N0");
                 }
             }
         }
         private void SetChipload(object sender, EventArgs e)
         {
-            double sm = -1;
+            double chipload = -1;
             if (cbxChipload.SelectedIndex.Equals(0)) // In 
             {
-                double.TryParse(tbChipload.Text, out sm);
-                if (sm > 0)
+                double.TryParse(tbChipload.Text, out chipload);
+                if (chipload > 0)
                 {
                     // Formatting and parsing back rounds to 4 inch or 3 mm decimals. For example,
                     // 0.002 in stores 0.002 in and 0.051 mm (from 0.0508).
-                    AMSQLite.TheFeedPerToothInch = Double.Parse(sm.ToString("N4"));
-                    AMSQLite.TheFeedPerToothMM = Double.Parse((sm * 25.4).ToString("N3"));
+                    AMSQLite.TheFeedPerToothInch = Double.Parse(chipload.ToString("N4"));
+                    AMSQLite.TheFeedPerToothMM = Double.Parse((chipload * 25.4).ToString("N3"));
                 }
             }
             if (cbxChipload.SelectedIndex.Equals(1)) // MM
             {
-                double.TryParse(tbChipload.Text, out sm);
-                if (sm > 0)
+                double.TryParse(tbChipload.Text, out chipload);
+                if (chipload > 0)
                 {
-                    AMSQLite.TheFeedPerToothMM = Double.Parse(sm.ToString("N3"));
+                    AMSQLite.TheFeedPerToothMM = Double.Parse(chipload.ToString("N3"));
                     // For example, 0.05 mm stores 0.002 in (from 0.00197).
-                    AMSQLite.TheFeedPerToothInch = Double.Parse((sm / 25.4).ToString("N4"));
+                    AMSQLite.TheFeedPerToothInch = Double.Parse((chipload / 25.4).ToString("N4"));
                 }
             }
         }

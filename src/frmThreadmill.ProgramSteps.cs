@@ -317,21 +317,21 @@ namespace JalreTia
             if (!ISERROR)
             {
                 string themajordia = "";
-                bool isnonstd = false;
-                // isnonstd is true when a listed size (index above 1) is chosen and false for the
+                bool isstd = false;
+                // isstd is true when a listed size (index above 1) is chosen and false for the
                 // typed Non Standard size at index 1. Index 0 never reaches here because it was
                 // rejected above.
                 if (cbxMajorDiameter.SelectedIndex > 1)
                 {
                     themajordia = cbxMajorDiameter.Text;
-                    isnonstd = true;
+                    isstd = true;
                 }
                 if (cbxMajorDiameter.SelectedIndex == 1)
                 {
                     themajordia = tbNoneStdDia.Text;
-                    isnonstd = false;
+                    isstd = false;
                 }
-                AMSQLite.SelectedProducts(themajordia, isnonstd);
+                AMSQLite.SelectedProducts(themajordia, isstd);
                 DisplaySelectMaterialCat();
                 dgvMaterialCat.Focus();
                 if (AMSQLite.Route.Equals("H"))
@@ -369,7 +369,7 @@ namespace JalreTia
             AMSQLite.TheBHN_ID = (int)dgvMaterial.SelectedRows[0].Cells[3].Value;
             AMSQLite.TheMatMachinabilty = dgvMaterial.SelectedRows[0].Cells[2].Value.ToString();
             AMSQLite.getMaterialBHN(AMSQLite.TheBHN_ID);
-            bool ensure = false;
+            bool anyOffered = false;
             // The N route shows tool offerings instead of building a program. DisplayCantFind is
             // shown only when all four offer queries come back empty.
             if (AMSQLite.Route.Equals("N"))
@@ -377,7 +377,7 @@ namespace JalreTia
                 dgvOfferCool.DataSource = AMSQLite.GetOfferSolid("Yes");
                 if (dgvOfferCool.Rows.Count > 0)
                 {
-                    ensure = true;
+                    anyOffered = true;
                     dgvOfferCool.Visible = true;
                     lblNoCoolantOffered.Visible = false;
                 }
@@ -389,7 +389,7 @@ namespace JalreTia
                 dgvOfferNonCool.DataSource = AMSQLite.GetOfferSolid("No");
                 if (dgvOfferNonCool.Rows.Count > 0)
                 {
-                    ensure = true;
+                    anyOffered = true;
                     dgvOfferNonCool.Visible = true;
                     lblNoNonCoolantOffered.Visible = false;
                 }
@@ -401,7 +401,7 @@ namespace JalreTia
                 dgvOfferWeldon.DataSource = AMSQLite.GetOfferWeldon();
                 if (dgvOfferWeldon.Rows.Count > 0)
                 {
-                    ensure = true;
+                    anyOffered = true;
                     dgvOfferWeldon.Visible = true;
                     lblNoWeldonOffered.Visible = false;
                 }
@@ -413,7 +413,7 @@ namespace JalreTia
                 dgvOfferShell.DataSource = AMSQLite.GetOfferShell();
                 if (dgvOfferShell.Rows.Count > 0)
                 {
-                    ensure = true;
+                    anyOffered = true;
                     dgvOfferShell.Visible = true;
                     lblNoShellOffered.Visible = false;
                 }
@@ -423,7 +423,7 @@ namespace JalreTia
                     lblNoShellOffered.Visible = true;
                 }
                 DisplayProductOffering(false);
-                if (!ensure)
+                if (!anyOffered)
                 {
                     DisplayCantFind();
                 }

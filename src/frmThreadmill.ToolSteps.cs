@@ -339,8 +339,8 @@ namespace JalreTia
             // on the same row. The selected cell must therefore lie in column 3 or later, or the
             // index goes negative. The same offset is repeated in btnChoosePitchNext_Click and
             // must stay in step with this one.
-            int selectedStdNdrd = dgvSelectThreadForm.SelectedCells[0].ColumnIndex - 3;
-            AMSQLite.TheThreadForm = dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedStdNdrd].Value.ToString();
+            int selectedNameColumn = dgvSelectThreadForm.SelectedCells[0].ColumnIndex - 3;
+            AMSQLite.TheThreadForm = dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedNameColumn].Value.ToString();
             AMSQLite.SetThreadFormUOMandHeightFactor();
             // Only the exact strings "Inches" and "MM" set the unit boxes. Any other value leaves
             // their current text unchanged.
@@ -356,7 +356,7 @@ namespace JalreTia
             }
             DisplaySelectPitch();
             // Pitches are loaded for the same thread form cell that set TheThreadForm above.
-            cbxSelectPitch.DataSource = AMSQLite.PitchForThreadForm(dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedStdNdrd].Value.ToString());
+            cbxSelectPitch.DataSource = AMSQLite.PitchForThreadForm(dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedNameColumn].Value.ToString());
         }
 
         private void btnChoosePitchBack_Click(object sender, EventArgs e)
@@ -373,8 +373,8 @@ namespace JalreTia
                 AMSQLite.ThePitch = cbxSelectPitch.SelectedItem.ToString();
                 cbxLengthOfCutUom.Text = AMSQLite.TheProductUOM;
                 int selectedTForm = dgvSelectThreadForm.SelectedCells[0].RowIndex;
-                int selectedStdNdrd = dgvSelectThreadForm.SelectedCells[0].ColumnIndex - 3;
-                cbxMajorDiameter.DataSource = AMSQLite.MajorDia(dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedStdNdrd].Value.ToString(), cbxSelectPitch.SelectedItem.ToString());
+                int selectedNameColumn = dgvSelectThreadForm.SelectedCells[0].ColumnIndex - 3;
+                cbxMajorDiameter.DataSource = AMSQLite.MajorDia(dgvSelectThreadForm.Rows[selectedTForm].Cells[selectedNameColumn].Value.ToString(), cbxSelectPitch.SelectedItem.ToString());
                 cbxMajorDiameter.DisplayMember = "Name";
                 cbxMajorDiameter.ValueMember = "Size";
                 DisplaySelectIntEx();
@@ -443,7 +443,7 @@ DrawListViewColumnHeaderEventArgs e)
             }
         }
 
-        private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void dgvMaterial_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             // The bottom border is always dropped, so only each cell's top border separates rows.
             // Removing the top border as well below makes a run of equal first-column values read
@@ -482,7 +482,7 @@ DrawListViewColumnHeaderEventArgs e)
             return cell1.Value.ToString() == cell2.Value.ToString();
         }
 
-        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private void dgvMaterial_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex == 0)
                 return;
@@ -556,9 +556,9 @@ DrawListViewColumnHeaderEventArgs e)
             var imgRect = img.GetBounds(ref unit);
             using (var g = Graphics.FromImage(img))
             {
-                using (var arialFont = new Font("Calibri", 19))
+                using (var calibriFont = new Font("Calibri", 19))
                 {
-                    g.DrawString(dgvMaterialCat.Rows[e.RowIndex].Cells[0].Tag.ToString(), arialFont, Brushes.Black,
+                    g.DrawString(dgvMaterialCat.Rows[e.RowIndex].Cells[0].Tag.ToString(), calibriFont, Brushes.Black,
                         imgRect, stringFormat);
                 }
             }
@@ -577,9 +577,9 @@ DrawListViewColumnHeaderEventArgs e)
             var imgRect = img.GetBounds(ref unit);
             using (var g = Graphics.FromImage(img))
             {
-                using (var arialFont = new Font("Calibri", 16))
+                using (var calibriFont = new Font("Calibri", 16))
                 {
-                    g.DrawString(dgvMaterialCat.Rows[e.RowIndex].Cells[0].Tag.ToString(), arialFont, Brushes.Black,
+                    g.DrawString(dgvMaterialCat.Rows[e.RowIndex].Cells[0].Tag.ToString(), calibriFont, Brushes.Black,
                         imgRect, stringFormat);
                 }
             }

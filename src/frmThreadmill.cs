@@ -77,7 +77,7 @@ namespace JalreTia
         public DataGridView dgvMaterialCat;
         private DataGridViewImageColumn dataGridViewImageColumn1;
         public Panel pnlSelectMaterialCat;
-        private DataGridViewImageColumn dataGridViewTextBoxColumn1;
+        private DataGridViewImageColumn MatCatImage;
         private DataGridViewTextBoxColumn MatCatId;
         private TextBox tbLengthOfCut;
         private Label lblLengthOfCut;
