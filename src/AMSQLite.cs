@@ -400,8 +400,7 @@ namespace JalreTia
         //*******************************************************************
         public static void SetLanguage(System.Windows.Forms.Form TheForm)
         {
-            System.Windows.Forms.Control.ControlCollection TheControls = TheForm.Controls;
-            CheckControls(TheControls);
+            CheckControls(TheForm.Controls);
         }
         //*******************************************************************
         //check controls looking for text
@@ -3415,7 +3414,7 @@ namespace JalreTia
                     PassPercent = "1";
                 }
                 
-                TheCalc = TheCalc.Replace("[PASS_PERCENT]", PassPercent.ToString());
+                TheCalc = TheCalc.Replace("[PASS_PERCENT]", PassPercent);
             }
             
             return TheCalc;
@@ -3526,7 +3525,7 @@ namespace JalreTia
                        // gives "0.7". Only the last row read is kept. TheCutDiaMajDiaRatio is null
                        // until this runs, and MajorDia, SetMinMajorDia and SelectedProducts all
                        // use it.
-                       TheCutDiaMajDiaRatio = ((double)reader.GetInt32(0) * 0.01).ToString();
+                       TheCutDiaMajDiaRatio = (reader.GetInt32(0) * 0.01).ToString();
                     }
                 }
             }

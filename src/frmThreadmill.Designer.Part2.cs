@@ -2,9 +2,6 @@ namespace JalreTia
 {
     public partial class frmThreadmill : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// InitializeComponent - Part 2
-        /// </summary>
         void InitializeComponentPart2()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmThreadmill));

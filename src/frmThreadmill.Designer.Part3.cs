@@ -6,8 +6,6 @@ using System.Windows.Forms;
 namespace JalreTia {
     public partial class frmThreadmill : Form {
 
-        // frmThreadmill.Designer
-
         private void InitializeComponentPart3() {
 
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(frmThreadmill));

@@ -19,20 +19,20 @@ namespace JalreTia
                 // other value loads a holder from column 4 and an insert from column 5.
                 if (dgvHistory.SelectedRows[0].Cells[2].Value.Equals("SOLID"))
                 {
-                    AMSQLite.SetSelectedSolidItem(dgvHistory.SelectedRows[0].Cells[3].Value.ToString() + "");
+                    AMSQLite.SetSelectedSolidItem(dgvHistory.SelectedRows[0].Cells[3].Value.ToString());
                     LoadSelectedSolid();
                     DisplaySelectedItemSolid(false);
                 }
                 else
                 {
-                    AMSQLite.SetSelectedHolderItem(dgvHistory.SelectedRows[0].Cells[4].Value.ToString() + "");
-                    AMSQLite.SetSelectedInsertItem(dgvHistory.SelectedRows[0].Cells[5].Value.ToString() + "");
+                    AMSQLite.SetSelectedHolderItem(dgvHistory.SelectedRows[0].Cells[4].Value.ToString());
+                    AMSQLite.SetSelectedInsertItem(dgvHistory.SelectedRows[0].Cells[5].Value.ToString());
                     LoadSelectedIndexable();
                     DisplaySelectedItemIndexable(false);
                 }
                 // This call must run before the labels below, which read the fields it fills for
                 // the history row keyed by column 0.
-                AMSQLite.getHistoryData(dgvHistory.SelectedRows[0].Cells[0].Value.ToString() + "");
+                AMSQLite.getHistoryData(dgvHistory.SelectedRows[0].Cells[0].Value.ToString());
                 lblIntExHist.Text = AMSQLite.SetLanStr(AMSQLite.TheInternalExternal) + " " + AMSQLite.SetLanStr("Thread");
                 lblMajorDiaHist.Text = AMSQLite.SetLanStr("Major Diameter") + ": " + AMSQLite.TheMajorDiaTxt;
                 if (AMSQLite.TheNoneStdDia.Length > 0)
@@ -68,10 +68,10 @@ namespace JalreTia
                 lblPass5Hist.Text = AMSQLite.SetLanStr("Pass 5") + ": " + AMSQLite.ThePass5.ToString() + "%";
                 // Pass 1 is always shown. Passes 2–5 appear only up to the saved count, so 3
                 // passes hides Pass 4 and Pass 5.
-                lblPass2Hist.Visible = AMSQLite.TheNumPasses > 1 ? true : false;
-                lblPass3Hist.Visible = AMSQLite.TheNumPasses > 2 ? true : false;
-                lblPass4Hist.Visible = AMSQLite.TheNumPasses > 3 ? true : false;
-                lblPass5Hist.Visible = AMSQLite.TheNumPasses > 4 ? true : false;
+                lblPass2Hist.Visible = AMSQLite.TheNumPasses > 1;
+                lblPass3Hist.Visible = AMSQLite.TheNumPasses > 2;
+                lblPass4Hist.Visible = AMSQLite.TheNumPasses > 3;
+                lblPass5Hist.Visible = AMSQLite.TheNumPasses > 4;
                 lblSpringPassHist.Text = AMSQLite.SetLanStr("Spring Pass") + ": " + AMSQLite.TheSpringPassYN;
                 // The percentage is appended only when the stored text is exactly "Yes".
                 if (AMSQLite.TheSpringPassYN.Equals("Yes"))

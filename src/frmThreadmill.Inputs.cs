@@ -27,18 +27,18 @@ namespace JalreTia
         {
             // Index 0 means one pass.
             AMSQLite.TheNumPasses = cbxPasses.SelectedIndex + 1;
-            tbPass2.Visible = AMSQLite.TheNumPasses > 1 ? true : false;
-            tbPass3.Visible = AMSQLite.TheNumPasses > 2 ? true : false;
-            tbPass4.Visible = AMSQLite.TheNumPasses > 3 ? true : false;
-            tbPass5.Visible = AMSQLite.TheNumPasses > 4 ? true : false;
-            lblPass2.Visible = AMSQLite.TheNumPasses > 1 ? true : false;
-            lblPass3.Visible = AMSQLite.TheNumPasses > 2 ? true : false;
-            lblPass4.Visible = AMSQLite.TheNumPasses > 3 ? true : false;
-            lblPass5.Visible = AMSQLite.TheNumPasses > 4 ? true : false;
-            lblPass2Perc.Visible = AMSQLite.TheNumPasses > 1 ? true : false;
-            lblPass3Perc.Visible = AMSQLite.TheNumPasses > 2 ? true : false;
-            lblPass4Perc.Visible = AMSQLite.TheNumPasses > 3 ? true : false;
-            lblPass5Perc.Visible = AMSQLite.TheNumPasses > 4 ? true : false;
+            tbPass2.Visible = AMSQLite.TheNumPasses > 1;
+            tbPass3.Visible = AMSQLite.TheNumPasses > 2;
+            tbPass4.Visible = AMSQLite.TheNumPasses > 3;
+            tbPass5.Visible = AMSQLite.TheNumPasses > 4;
+            lblPass2.Visible = AMSQLite.TheNumPasses > 1;
+            lblPass3.Visible = AMSQLite.TheNumPasses > 2;
+            lblPass4.Visible = AMSQLite.TheNumPasses > 3;
+            lblPass5.Visible = AMSQLite.TheNumPasses > 4;
+            lblPass2Perc.Visible = AMSQLite.TheNumPasses > 1;
+            lblPass3Perc.Visible = AMSQLite.TheNumPasses > 2;
+            lblPass4Perc.Visible = AMSQLite.TheNumPasses > 3;
+            lblPass5Perc.Visible = AMSQLite.TheNumPasses > 4;
             // Unlock every box first, so a box locked by an earlier pass count becomes editable
             // again.
             tbPass1.ReadOnly = false;
